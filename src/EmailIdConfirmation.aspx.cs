@@ -7,7 +7,7 @@ public partial class EmailIdConfirmation : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
-   
+        CheckConfirmation();
     }
 
     public void CheckConfirmation()
